@@ -816,12 +816,31 @@ namespace TExpress_Check
 
         /// <summary>
         /// The log box width follows the panel width, less its left offset and an 8-pixel margin,
-        /// and the row height is then reset to 30.
+        /// and AutoSize sets the row height.
         /// </summary>
         void CheckPanel_Resize(object sender, EventArgs e)
         {
             LogBox.AdjustSize(this.Width - LogBox.Left - 8);
-            this.Height = 30;
+        }
+    }
+
+    /// <summary>
+    /// A section header row between the checks, such as "Версии:".
+    /// </summary>
+    class SubPanel : Panel
+    {
+        private Label Description;
+
+        public SubPanel(string Description)
+        {
+            this.Description = new Label();
+            this.Description.AutoSize = true;
+            this.Description.Font = new Font("Microsoft Sans Serif", 10, FontStyle.Bold);
+            this.Description.Location = new Point(5, 3);
+            this.Description.Text = Description;
+            this.Controls.Add(this.Description);
+            this.Height = 24;
+            this.Dock = DockStyle.Top;
         }
     }
 

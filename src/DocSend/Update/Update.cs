@@ -7,6 +7,24 @@ namespace TExpress_Check.DocSend.Update {
     using System.Xml.Serialization;
     
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="UpdateSoap", Namespace="http://eltevo.ru/DocSend/Update")]
+    public class Update : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        public Update() {
+            this.Url = global::TExpress_Check.Properties.Settings.Default.WindowsFormsApplication5_ru_eltevo_services_Update;
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://eltevo.ru/DocSend/Update/GetServerStatus", RequestNamespace="http://eltevo.ru/DocSend/Update", ResponseNamespace="http://eltevo.ru/DocSend/Update", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool GetServerStatus(out string sVersion) {
+            object[] results = this.Invoke("GetServerStatus", new object[0]);
+            sVersion = ((string)(results[1]));
+            return ((bool)(results[0]));
+        }
+    }
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
