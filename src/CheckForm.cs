@@ -680,7 +680,7 @@ namespace TExpress_Check
             return checkUpdateState;
         }
         private string checkUpdateLog;
-        private CheckState checkUpdateState;
+        private CheckState checkUpdateState = CheckState.NotTaken;
 
         private void checkUpdate()
         {
