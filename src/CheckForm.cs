@@ -1218,10 +1218,6 @@ namespace TExpress_Check
 					{
 						sToken = jss.login(sLogin, sPassword);
 						OK++;
-						if (OK > 1)
-						{
-							File.Open("ee", FileMode.Open);
-						}
 					}
 					catch (Exception exc)
 					{

@@ -98,6 +98,7 @@ namespace TExpress_Check
 
             this.Controls.Add(MidPanel);
             this.Controls.Add(TopPanel);
+            this.Controls.Add(BotPanel);
 
             
             Lever.MouseDown += new MouseEventHandler(Lever_MouseDown);
@@ -642,6 +643,7 @@ namespace TExpress_Check
                 if ((value == CheckState.Fail) || (value == CheckState.Warning))
                 {
                     LogBox.Text = Log;
+                    ShowLogButton.Enabled = true;
                 }
 
                 // Starting the worker from the setter means any assignment of Cheking launches a

@@ -31,27 +31,56 @@ namespace TExpress_Check.Tests
             ServicePointManager.DefaultConnectionLimit = 100;
         }
 
-        /// <summary>Runs a window's test on a thread of its own with its own message loop.</summary>
-        public static void OnUiThread(Action body)
+        // Mono's WinForms posts every background completion to the thread that made the first
+        // control, so all windows of the tests live on one thread with a running message loop.
+        private static readonly Control UiThread = StartUiThread();
+
+        private static Control StartUiThread()
         {
-            Exception error = null;
+            Control invoker = null;
+            ManualResetEvent ready = new ManualResetEvent(false);
             Thread thread = new Thread(() =>
             {
-                Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
-                try { body(); }
-                catch (Exception ex) { error = ex; }
+                invoker = new Control();
+                invoker.CreateControl();
+                ready.Set();
+                Application.Run();
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
-            if (!thread.Join(TimeSpan.FromMinutes(2)))
+            ready.WaitOne();
+            return invoker;
+        }
+
+        /// <summary>Runs body on the windows' thread and waits for it, two minutes at most.</summary>
+        public static void OnUiThread(Action body)
+        {
+            Exception error = null;
+            IAsyncResult done = UiThread.BeginInvoke(new Action(() =>
             {
-                throw new TimeoutException("The window did not finish in two minutes.");
+                try { body(); }
+                catch (Exception ex) { error = ex; }
+            }));
+            if (!done.AsyncWaitHandle.WaitOne(TimeSpan.FromMinutes(2)))
+            {
+                throw new TimeoutException("The window's thread did not finish in two minutes.");
             }
             if (error != null)
             {
                 ExceptionDispatchInfo.Capture(error).Throw();
             }
+        }
+
+        public static void WithForm(Action<CheckForm> body, bool withoutOptions = false)
+        {
+            OnUiThread(() =>
+            {
+                using (CheckForm form = new CheckForm(withoutOptions))
+                {
+                    body(form);
+                }
+            });
         }
 
         public static IEnumerable<Control> All(Control root)

@@ -9,7 +9,7 @@ namespace TExpress_Check.Tests
         [Fact]
         public void MainWindowShowsHeadersRowsAndButtons()
         {
-            using (CheckForm form = new CheckForm())
+            Helpers.WithForm(form =>
             {
                 Assert.Equal("ObnoNia-Контроль v." + Program.sVersion, form.Text);
                 Assert.Equal(new[] { "Версии:", "Криптография:", "Настройки интернет:" },
@@ -20,13 +20,13 @@ namespace TExpress_Check.Tests
                 string[] buttons = Helpers.All(form).OfType<Button>().Select(b => b.Text).ToArray();
                 Assert.Contains("Начать", buttons);
                 Assert.Contains("Опции", buttons);
-            }
-            using (CheckForm form = new CheckForm(true))
+            });
+            Helpers.WithForm(form =>
             {
                 string[] buttons = Helpers.All(form).OfType<Button>().Select(b => b.Text).ToArray();
                 Assert.Contains("Начать", buttons);
                 Assert.DoesNotContain("Опции", buttons);
-            }
+            }, true);
         }
     }
 }

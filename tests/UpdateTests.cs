@@ -63,7 +63,7 @@ namespace TExpress_Check.Tests
         public void UpdateServerAndItsEkuList(bool served, CheckState expected, string ekuSource)
         {
             using (Helpers.DefaultProxy(new WebProxy("127.0.0.1", Port(served))))
-            using (CheckForm form = new CheckForm())
+            Helpers.WithForm(form =>
             {
                 string log, link;
                 form.checkUserCert(out log, out link);
@@ -78,7 +78,7 @@ namespace TExpress_Check.Tests
                     Assert.StartsWith(@"HTML\NoConnection_temp", link);
                     Assert.Contains("http://update.eltevo.example/TExpress/TExpress.application</a></h1>", File.ReadAllText(link));
                 }
-            }
+            });
         }
 
         [Theory]
@@ -90,7 +90,7 @@ namespace TExpress_Check.Tests
         {
             using (Helpers.Installed(installed == null ? new string[0] : new[] { installed }))
             using (Helpers.DefaultProxy(new WebProxy("127.0.0.1", fixture.Port)))
-            using (CheckForm form = new CheckForm())
+            Helpers.WithForm(form =>
             {
                 string log, link;
                 form.checkVersion(out log, out link);
@@ -104,7 +104,7 @@ namespace TExpress_Check.Tests
                     Assert.Contains("<h2>Решение</h2>\n<p>Обновление будет автоматически установлено при следующем запуске ObnoNia-Экспресс.</p>", page.Replace("\r", ""));
                     Assert.Contains("<p>Текущая версия ObnoNia-Экспресс:1.1.5.0</p>", page);
                 }
-            }
+            });
         }
     }
 }
