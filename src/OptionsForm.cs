@@ -48,20 +48,13 @@ namespace TExpress_Check
 
         private void InitializeComponent()
         {
-            GroupBox gbProxy = new GroupBox();
-            gbProxy.Text = "Прокси-сервер";
-            gbProxy.Location = new Point(8, 8);
-            gbProxy.Size = new Size(296, 128);
+            GroupBox gbProxy = NewGroup("Прокси-сервер", 8, 128);
             rbProxyNone = NewRadio("rbProxyNone", "Не использовать", 20, gbProxy);
             rbProxySystem = NewRadio("rbProxySystem", "Системные настройки", 44, gbProxy);
             rbProxyManual = NewRadio("rbProxyManual", "Вручную:", 68, gbProxy);
             rbProxySystem.Checked = true;
             NewLabel("Сервер:", 98, gbProxy);
-            tbServer = new TextBox();
-            tbServer.Name = "tbServer";
-            tbServer.Location = new Point(64, 95);
-            tbServer.Size = new Size(140, 20);
-            gbProxy.Controls.Add(tbServer);
+            tbServer = NewTextBox("tbServer", 95, 140, gbProxy);
             NewLabel("Порт:", 98, gbProxy).Left = 208;
             nudPort = new NumericUpDown();
             nudPort.Name = "nudPort";
@@ -71,27 +64,16 @@ namespace TExpress_Check
             nudPort.Value = 8080;
             gbProxy.Controls.Add(nudPort);
 
-            GroupBox gbAuth = new GroupBox();
-            gbAuth.Text = "Аутентификация";
-            gbAuth.Location = new Point(8, 144);
-            gbAuth.Size = new Size(296, 152);
+            GroupBox gbAuth = NewGroup("Аутентификация", 144, 152);
             rbAuthNone = NewRadio("rbAuthNone", "Без аутентификации", 20, gbAuth);
             rbAuthCurrent = NewRadio("rbAuthCurrent", "Текущий пользователь", 44, gbAuth);
             rbAuthLogin = NewRadio("rbAuthLogin", "Логин и пароль:", 68, gbAuth);
             rbAuthCurrent.Checked = true;
             NewLabel("Логин:", 98, gbAuth);
-            tbLogin = new TextBox();
-            tbLogin.Name = "tbLogin";
-            tbLogin.Location = new Point(64, 95);
-            tbLogin.Size = new Size(224, 20);
-            gbAuth.Controls.Add(tbLogin);
+            tbLogin = NewTextBox("tbLogin", 95, 224, gbAuth);
             NewLabel("Пароль:", 124, gbAuth);
-            tbPassword = new TextBox();
-            tbPassword.Name = "tbPassword";
-            tbPassword.Location = new Point(64, 121);
-            tbPassword.Size = new Size(224, 20);
+            tbPassword = NewTextBox("tbPassword", 121, 224, gbAuth);
             tbPassword.PasswordChar = '*';
-            gbAuth.Controls.Add(tbPassword);
 
             btnOK = new Button();
             btnOK.Name = "btnOK";
@@ -119,6 +101,25 @@ namespace TExpress_Check
             this.Controls.Add(gbAuth);
             this.Controls.Add(btnOK);
             this.Controls.Add(btnCancel);
+        }
+
+        private static GroupBox NewGroup(string text, int top, int height)
+        {
+            GroupBox gb = new GroupBox();
+            gb.Text = text;
+            gb.Location = new Point(8, top);
+            gb.Size = new Size(296, height);
+            return gb;
+        }
+
+        private static TextBox NewTextBox(string name, int top, int width, GroupBox owner)
+        {
+            TextBox tb = new TextBox();
+            tb.Name = name;
+            tb.Location = new Point(64, top);
+            tb.Size = new Size(width, 20);
+            owner.Controls.Add(tb);
+            return tb;
         }
 
         private static RadioButton NewRadio(string name, string text, int top, GroupBox owner)
