@@ -314,6 +314,17 @@ namespace TExpress_Check.JIRA {
         }
         
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="http://jira.eltevo.ru/rpc/soap/jirasoapservice-v2")]
+        [return: System.Xml.Serialization.SoapElementAttribute("addWorklogAndRetainRemainingEstimateReturn")]
+        public RemoteWorklog addWorklogAndRetainRemainingEstimate(string in0, string in1, RemoteWorklog in2) {
+            object[] results = this.Invoke("addWorklogAndRetainRemainingEstimate", new object[] {
+                        in0,
+                        in1,
+                        in2});
+            return ((RemoteWorklog)(results[0]));
+        }
+        
+        /// <remarks/>
         public void getPrioritiesAsync(string in0, object userState) {
             if ((this.getPrioritiesOperationCompleted == null)) {
                 this.getPrioritiesOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetPrioritiesOperationCompleted);
