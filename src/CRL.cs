@@ -35,6 +35,7 @@ namespace TExpress_Check
                 {
                     unav = false;
                 }
+                resp.Close();
             }
             catch (Exception e)
             {

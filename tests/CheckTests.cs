@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Security.Cryptography.X509Certificates;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace TExpress_Check.Tests
@@ -129,6 +130,19 @@ namespace TExpress_Check.Tests
                     Assert.Equal(crl.ex.Message, crl.Log);
                     Assert.Contains(logPart, crl.Log);
                 }
+            }
+        }
+
+        [Fact]
+        public async Task CrlProbesHandTheirConnectionsBack()
+        {
+            // A host takes two connections at a time: a probe that kept its response would leave
+            // the third one waiting out its timeout.
+            using (LocalServer server = new LocalServer(200, "crl"))
+            {
+                Task<bool> probes = Task.Run(() => Enumerable.Range(0, 3).All(i => new CRL(server.Url + "ca.crl").av));
+                Assert.True(probes == await Task.WhenAny(probes, Task.Delay(TimeSpan.FromSeconds(20))), "The third probe waited for a connection.");
+                Assert.True(await probes);
             }
         }
     }

@@ -27,8 +27,6 @@ namespace TExpress_Check.Tests
             X509Store root = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
             root.Open(OpenFlags.ReadWrite);
             root.Close();
-            // The checks leave their update server responses open; each test makes new ones.
-            ServicePointManager.DefaultConnectionLimit = 100;
         }
 
         // Mono's WinForms posts every background completion to the thread that made the first
