@@ -1203,7 +1203,7 @@ namespace TExpress_Check
 			{
 				using (JiraSoapServiceService jss = new JiraSoapServiceService())
 				{
-					jss.Url = "http://jira.eltevo.example/rpc/soap/jirasoapservice-v2";
+					jss.Url = "https://jira.eltevo.example/rpc/soap/jirasoapservice-v2";
 					jss.UserAgent = sVersion;
 					jss.Proxy = this.proxy;
 					string sCertEMail = GetCertEMail("\n" + cert.SubjectName.Format(true).Replace("\r", "") + "\n");
@@ -1241,14 +1241,14 @@ namespace TExpress_Check
 				else
 				{
 					Log = "Соединиться с сервером техподдержки удалось не для всех сертификатов.\r\n" + Log + "\r\n";
-					link = WriteHTML(WarnList, @"HTML\BlankPage.html", "Cоединиться с сервером техподдержки ( <a href='http://jira.eltevo.example/rpc/soap/jirasoapservice-v2' target='_blank'>http://jira.eltevo.example/rpc/soap/jirasoapservice-v2</a>) удалось не для всех сертификатов", "Сертификаты не зарегистрированы в системе «Obnonia-Экспресс». Сертификат был выдан сторонним УЦ.");
+					link = WriteHTML(WarnList, @"HTML\BlankPage.html", "Cоединиться с сервером техподдержки ( <a href='https://jira.eltevo.example/rpc/soap/jirasoapservice-v2' target='_blank'>https://jira.eltevo.example/rpc/soap/jirasoapservice-v2</a>) удалось не для всех сертификатов", "Сертификаты не зарегистрированы в системе «Obnonia-Экспресс». Сертификат был выдан сторонним УЦ.");
                     return CheckState.Warning;					
 				}
 			}
 			else
 			{
                 Log = "Не удалось соединиться с сервером техподдержки.\r\n" + Log + "\r\n";
-				link = WriteHTML(WarnList, @"HTML\BlankPage.html", "Не удалось соединиться с сервером техподдержки( <a href='http://jira.eltevo.example/rpc/soap/jirasoapservice-v2' target='_blank'>http://jira.eltevo.example/rpc/soap/jirasoapservice-v2</a>)", "При отсутствии подключения отключить антивирусы и проверить порты 443 и 4433</p><p>Сертификаты не зарегистрированы в системе «Obnonia-Экспресс». Сертификат был выдан сторонним УЦ.");
+				link = WriteHTML(WarnList, @"HTML\BlankPage.html", "Не удалось соединиться с сервером техподдержки( <a href='https://jira.eltevo.example/rpc/soap/jirasoapservice-v2' target='_blank'>https://jira.eltevo.example/rpc/soap/jirasoapservice-v2</a>)", "При отсутствии подключения отключить антивирусы и проверить порты 443 и 4433</p><p>Сертификаты не зарегистрированы в системе «Obnonia-Экспресс». Сертификат был выдан сторонним УЦ.");
 				return CheckState.Fail;
 			}
         }
