@@ -180,7 +180,7 @@ namespace TExpress_Check
         #region Проверка на наличие КриптоПро в Installer
         public CheckState checkCrypto(out string Log, out string link)
         {
-            Microsoft.Win32.RegistryKey RegKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows\CurrentVersion\Installer\UserData");
+            Microsoft.Win32.RegistryKey RegKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Installer\UserData");
 			WarnList.Clear();
 			WarnList.Add((RegKey == null) ? "пусто" : RegKey.ToString());
 			link = WriteHTML(WarnList, @"HTML\BlankPage.html");
@@ -210,23 +210,24 @@ namespace TExpress_Check
 				}
 				foreach (string sSubkeyName in RegKey.GetSubKeyNames())
 				{
-					Microsoft.Win32.RegistryKey SubKey = RegKey.OpenSubKey(sSubkeyName);
-					try
+					using (Microsoft.Win32.RegistryKey SubKey = RegKey.OpenSubKey(sSubkeyName))
 					{
-						if ((string)SubKey.GetValue("DisplayName") == appName)
+						try
 						{
-							i++;
-							curVersion = new Version((string)SubKey.GetValue("DisplayVersion"));
-							if ((TEVersion == null) || (TEVersion.CompareTo(curVersion) < 0))
+							if ((string)SubKey.GetValue("DisplayName") == appName)
 							{
-								TEVersion = curVersion;
+								i++;
+								curVersion = new Version((string)SubKey.GetValue("DisplayVersion"));
+								if ((TEVersion == null) || (TEVersion.CompareTo(curVersion) < 0))
+								{
+									TEVersion = curVersion;
+								}
 							}
-							SubKey.Close();
+						}
+						catch
+						{
 						}
 					}
-					catch
-					{
-                    }
                 }
                 RegKey.Close();
 			}
@@ -269,6 +270,7 @@ namespace TExpress_Check
 			X509Store cryptoStore = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
             cryptoStore.Open(OpenFlags.OpenExistingOnly);
             X509Certificate2Collection certificates = cryptoStore.Certificates;
+            cryptoStore.Close();
 			#endregion
 
 			#region Список сертификатов
@@ -355,6 +357,7 @@ namespace TExpress_Check
 
                         Log = "(Используется EKU_OIDs с сервера update)\r\n";
                     }
+                    dResp.Close();
                 }
                 catch
                 {
@@ -673,6 +676,7 @@ namespace TExpress_Check
             }
             else if (checkUpdateState == CheckState.Fail)
             {
+                WarnList.Clear();
                 WarnList.Add(checkUpdateLog.Replace("\r\n", ""));
                 link = WriteHTML(WarnList, @"HTML\NoConnection.html", "Нет связи с узлом <a href='http://update.eltevo.example/TExpress/TExpress.application' target='_blank'>http://update.eltevo.example/TExpress/TExpress.application</a>");
             }
@@ -706,6 +710,7 @@ namespace TExpress_Check
                     checkUpdateLog = "Сервер обновления доступен.\r\n";
                     checkUpdateState = CheckState.OK;
                 }
+                dResp.Close();
             }
             catch (Exception ex)
             {
@@ -949,7 +954,7 @@ namespace TExpress_Check
                         {
                             sLog = sLog + " Полная блокировка";
                         }
-                        else
+                        else if (blockInfo != 0)
                         {
                             sLog = sLog + " Частичная блокировка";
                         }

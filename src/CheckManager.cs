@@ -314,8 +314,8 @@ namespace TExpress_Check
             try
             {
                 // CurrentCheck has already been advanced, so index CurrentCheck - 1 is the check
-                // that just finished.
-                Log = Log + (Log == "" ? "" : "\r\n") + Checks[CurrentCheck - 1].Text + ": " + (e.Result as StateLog).Log;
+                // that just finished. A checker that threw has no result; its row says so.
+                Log = Log + (Log == "" ? "" : "\r\n") + Checks[CurrentCheck - 1].Text + ": " + (e.Error == null ? (e.Result as StateLog).Log : "Unknown error");
             }
             catch
             {
