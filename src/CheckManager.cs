@@ -333,11 +333,11 @@ namespace TExpress_Check
             // that the run is finished and CheckFinished should be raised.
             try
             {
-                Control next = Checks[CurrentCheck];
+                CheckPanel next = Checks[CurrentCheck];
                 CurrentCheck++;
 
-                (next as CheckPanel).Focus();
-                (next as CheckPanel).State = CheckState.Cheking;
+                next.Focus();
+                next.State = CheckState.Cheking;
                 this.Refresh();
             }
             catch
