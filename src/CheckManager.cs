@@ -110,7 +110,7 @@ namespace TExpress_Check
             this.Resize += new EventHandler(CheckManager_Resize);
             MidPanel.LogChanged += new EventHandler(CheckProgress_LogChanged);
             MidPanel.ProgressChanged += new EventHandler(CheckProgress_ProgressChanged);
-            MidPanel.CheckFinished += new EventHandler(CheckProgres_CheckFinished);
+            MidPanel.CheckFinished += new EventHandler(CheckProgress_CheckFinished);
 
             // Focus is moved off these buttons to the check list as soon as they receive it.
             StartButton.GotFocus += new EventHandler(StartButton_GotFocus);
@@ -214,7 +214,7 @@ namespace TExpress_Check
         /// Overwrites Log.txt in the current working directory, which is not necessarily the
         /// program folder, each time a run ends.
         /// </summary>
-        void CheckProgres_CheckFinished(object sender, EventArgs e)
+        void CheckProgress_CheckFinished(object sender, EventArgs e)
         {
             StreamWriter outFile = File.CreateText(@"./Log.txt");
             outFile.Write(MidPanel.Log);
@@ -397,9 +397,9 @@ namespace TExpress_Check
         {
             // Sends the edit control's line-count message straight to the default window
             // procedure. The count includes lines created by word wrap.
-            var firstVisibleLine = Message.Create(this.Handle, 0xba, IntPtr.Zero, IntPtr.Zero);
-            base.DefWndProc(ref firstVisibleLine);
-            return firstVisibleLine.Result.ToInt32();
+            var lineCountMessage = Message.Create(this.Handle, 0xba, IntPtr.Zero, IntPtr.Zero);
+            base.DefWndProc(ref lineCountMessage);
+            return lineCountMessage.Result.ToInt32();
         }
 
         /// <summary>
@@ -446,9 +446,9 @@ namespace TExpress_Check
 
         private int LineCount()
         {
-            var firstVisibleLine = Message.Create(this.Handle, 0xba, IntPtr.Zero, IntPtr.Zero);
-            base.DefWndProc(ref firstVisibleLine);
-            return firstVisibleLine.Result.ToInt32();
+            var lineCountMessage = Message.Create(this.Handle, 0xba, IntPtr.Zero, IntPtr.Zero);
+            base.DefWndProc(ref lineCountMessage);
+            return lineCountMessage.Result.ToInt32();
         }
 
         public void AdjustSize(int width)
@@ -564,7 +564,7 @@ namespace TExpress_Check
     class CheckPanel : Panel
     {
         private CheckForm parent;
-        private Checker fw;
+        private Checker checker;
         private Label Description;
         private PictureBox CheckStatePictureBox;
         private LogTextBox LogBox;
@@ -607,11 +607,11 @@ namespace TExpress_Check
         {
             add
             {
-                fw += value;
+                checker += value;
             }
             remove
             {
-                fw -= value;
+                checker -= value;
             }
         }
 
@@ -724,7 +724,7 @@ namespace TExpress_Check
         {
             CheckState PreResult;
             string Result, link;
-            PreResult = fw(out Result, out link);
+            PreResult = checker(out Result, out link);
             // A checker may not leave the row waiting or running. Those results are reported as
             // Fail.
             if ((PreResult == CheckState.Waiting) || (PreResult == CheckState.Cheking))
