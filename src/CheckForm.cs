@@ -201,12 +201,9 @@ namespace TExpress_Check
 				Microsoft.Win32.RegistryKey RegKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Uninstall");
 				if (RegKey == null)
 				{
-					if (RegKey == null)
-					{
-						Log = "У данного пользователя не установлен ObnoNia-Экспресс.\r\nРаздел Uninstall отсутствует.\r\n";
-						link = @"HTML\PrDownload.html";
-						return CheckState.Fail;
-					}
+					Log = "У данного пользователя не установлен ObnoNia-Экспресс.\r\nРаздел Uninstall отсутствует.\r\n";
+					link = @"HTML\PrDownload.html";
+					return CheckState.Fail;
 				}
 				foreach (string sSubkeyName in RegKey.GetSubKeyNames())
 				{
@@ -376,7 +373,6 @@ namespace TExpress_Check
             int invalidCerts = 0;
             int validCerts = 0;
             int badCerts = 0;
-            string badCert = "";
             WarnList.Clear();
             #region Создаем список сертификатов применимых в кач пользовательских
             try
@@ -494,7 +490,7 @@ namespace TExpress_Check
         private static string GetCertEMail(string sCertSubj)
         {
             string result = "";
-            Regex SubjectMailExpr = new Regex(@"" + '\n' + "E=([^\n]*)");
+            Regex SubjectMailExpr = new Regex("\nE=([^\n]*)");
             for (Match m = SubjectMailExpr.Match("\n" + sCertSubj.Replace("\r", "") + "\n"); m.Success; m = m.NextMatch())
             {
                 string[] regexes = new string[]{
@@ -732,13 +728,13 @@ namespace TExpress_Check
 			{
 				Log = Log + " У данного пользователя не установлен ObnoNia-Экспресс.\r\n";
 				WarnList.Add("У данного пользователя не установлен ObnoNia-Экспресс.");
-				sayCallSupport |= true;
+				sayCallSupport = true;
 			}
 			if (String.IsNullOrEmpty(doc.InnerXml))
 			{
 				Log = Log + " Сервер обновления недоступен.\r\n";
 				WarnList.Add("Сервер обновления недоступен.");
-				sayCallSupport |= true;
+				sayCallSupport = true;
 			}
 
 			if (sayCallSupport)
@@ -1286,10 +1282,8 @@ namespace TExpress_Check
 				FileStream Result = File.Open(@"HTML\" + Path.GetFileNameWithoutExtension(htmlName) + "_temp" + Index + Path.GetExtension(htmlName), FileMode.Create, FileAccess.ReadWrite);
 				StreamWriter sw = new StreamWriter(Result);
 				StreamReader sr = new StreamReader(Template);
-				int i = 0;
 				while (!sr.EndOfStream)
                 {
-                    i++;
                     string readStr = sr.ReadLine();
 					if ((readStr.Contains("<h1>")) && (!String.IsNullOrEmpty(Title)))
 					{
