@@ -29,7 +29,7 @@ namespace TExpress_Check
         private List<string> WarnList = new List<string>();
         private X509Certificate2Collection ValidCertificates = new X509Certificate2Collection();
 
-        private XmlDocument doc = new XmlDocument();
+        private XmlDocument manifest = new XmlDocument();
 
         public CheckForm()
         {
@@ -325,15 +325,15 @@ namespace TExpress_Check
             {
                 checkUpdate();
             }
-            if (this.doc != null)
+            if (this.manifest != null)
             {
                 try
                 {
                     //находим путь к deployment-файлу
-                    string sDeploymentURI = this.doc.DocumentElement.GetElementsByTagName("deploymentProvider")[0].Attributes["codebase"].Value;
+                    string sDeploymentURI = this.manifest.DocumentElement.GetElementsByTagName("deploymentProvider")[0].Attributes["codebase"].Value;
                     //находим путь к Application-файлу
                     sDeploymentURI = sDeploymentURI.Remove(sDeploymentURI.LastIndexOf('/') + 1);
-                    sDeploymentURI += this.doc.DocumentElement.GetElementsByTagName("dependentAssembly")[0].Attributes["codebase"].Value.Replace('\\', '/');
+                    sDeploymentURI += this.manifest.DocumentElement.GetElementsByTagName("dependentAssembly")[0].Attributes["codebase"].Value.Replace('\\', '/');
                     //обрезаем путь до пути к папке
                     sDeploymentURI = sDeploymentURI.Remove(sDeploymentURI.LastIndexOf('/') + 1);
                     //добавляем путь к Resources
@@ -702,7 +702,7 @@ namespace TExpress_Check
                     rs.IgnoreWhitespace = true;
                     rs.ValidationType = ValidationType.None;
                     XmlReader rt = XmlReader.Create(dResp.GetResponseStream(), rs);
-                    this.doc.Load(rt);
+                    this.manifest.Load(rt);
                     checkUpdateLog = "Сервер обновления доступен.\r\n";
                     checkUpdateState = CheckState.OK;
                 }
@@ -730,7 +730,7 @@ namespace TExpress_Check
 				WarnList.Add("У данного пользователя не установлен ObnoNia-Экспресс.");
 				sayCallSupport = true;
 			}
-			if (String.IsNullOrEmpty(doc.InnerXml))
+			if (String.IsNullOrEmpty(manifest.InnerXml))
 			{
 				Log = Log + " Сервер обновления недоступен.\r\n";
 				WarnList.Add("Сервер обновления недоступен.");
@@ -740,7 +740,7 @@ namespace TExpress_Check
 			if (sayCallSupport)
             {
                 Log = "Проверка невозможна:\r\n" + Log;
-                link = WriteHTML(WarnList, @"HTML\CallSupport.html", "Невозможно проверить актульность версии ObnoNia-Экспресс", (TEVersion == null ? @"<p><a href='PrDownload.html'>Установите Obnonia-Экспресс</a></p>" : "") + (String.IsNullOrEmpty(doc.InnerXml) ? "<p>Проверьте соединение с Интернет.</p><p>Проверьте настройки сетевого экрана, на предмет разрешения данных от данного узла.</p>" : ""));
+                link = WriteHTML(WarnList, @"HTML\CallSupport.html", "Невозможно проверить актульность версии ObnoNia-Экспресс", (TEVersion == null ? @"<p><a href='PrDownload.html'>Установите Obnonia-Экспресс</a></p>" : "") + (String.IsNullOrEmpty(manifest.InnerXml) ? "<p>Проверьте соединение с Интернет.</p><p>Проверьте настройки сетевого экрана, на предмет разрешения данных от данного узла.</p>" : ""));
                 return CheckState.Fail;
             }
             #endregion
@@ -749,7 +749,7 @@ namespace TExpress_Check
 			Version minVersion = null;
             try
 			{
-				serverVersion = new Version(doc.DocumentElement.GetElementsByTagName("assemblyIdentity")[0].Attributes["version"].Value);
+				serverVersion = new Version(manifest.DocumentElement.GetElementsByTagName("assemblyIdentity")[0].Attributes["version"].Value);
 			}
 			catch
 			{
@@ -760,7 +760,7 @@ namespace TExpress_Check
             }
             try
 			{
-				minVersion = new Version(doc.DocumentElement.GetElementsByTagName("deployment")[0].Attributes["minimumRequiredVersion"].Value);
+				minVersion = new Version(manifest.DocumentElement.GetElementsByTagName("deployment")[0].Attributes["minimumRequiredVersion"].Value);
 			}
 			catch
             {
@@ -930,7 +930,7 @@ namespace TExpress_Check
             foreach (X509Certificate2 cert in ValidCertificates)
             {
                 string sLog = String.Format("Для сертификата #{0} ({1}):\r\n", cert.SerialNumber, cert.Subject);
-				bool certIsBlocked = true;
+				bool serverAvailable = true;
 
 				using (DocSend.Transport.Transport anyTransport = new DocSend.Transport.Transport())
                 {
@@ -943,7 +943,7 @@ namespace TExpress_Check
                         string sDescripion;
                         if (!anyTransport.GetServerStatus(out sDescripion))
                         {
-							certIsBlocked = false;
+							serverAvailable = false;
 						}
 						UInt32 blockInfo = anyTransport.GetClientStatus(GetCertEMail("\n" + cert.SubjectName.Format(true).Replace("\r", "") + "\n"));
                         if (blockInfo == 25)
@@ -975,7 +975,7 @@ namespace TExpress_Check
                         }
                         else
 						{
-							if (certIsBlocked)
+							if (serverAvailable)
 							{
 								okCount++;
 							}
@@ -985,7 +985,7 @@ namespace TExpress_Check
                     {
                         sLog = sLog + "Сервер DocSend.Transport не доступен.\r\n" + ex.Message + "\r\n";
 						WarnList.Add("<p>" + sLog + "</p>");
-						certIsBlocked = false;
+						serverAvailable = false;
                     }
                 }
                 Log = Log + sLog;
@@ -1101,7 +1101,7 @@ namespace TExpress_Check
 		public CheckState checkCRL(out string Log, out string link)
 		{
 			link = "";
-			int OK = 0, OKPartial = 0;
+			int OK = 0, NoneAvailable = 0;
 			Log = "";
 			WarnList.Clear();
 			if (ValidCertificates.Count == 0)
@@ -1159,25 +1159,25 @@ namespace TExpress_Check
 				}
 				else if (certNotAvailable)
 				{
-					OKPartial++;
+					NoneAvailable++;
 				}
 			}
-            Log = Log + String.Format("Сертификатов, у которых доступны все точки распространения - {0}; сертификатов, у которых доступны не все точки распространения, но хотя бы одна доступна - {1}\r\n", OK, ValidCertificates.Count - OKPartial - OK);
+            Log = Log + String.Format("Сертификатов, у которых доступны все точки распространения - {0}; сертификатов, у которых доступны не все точки распространения, но хотя бы одна доступна - {1}\r\n", OK, ValidCertificates.Count - NoneAvailable - OK);
 			if (OK == ValidCertificates.Count)
 			{
 				return CheckState.OK;
 			}
-			else if (((ValidCertificates.Count - OKPartial - OK) > 0) && (OK != 0))
+			else if (((ValidCertificates.Count - NoneAvailable - OK) > 0) && (OK != 0))
 			{
 				link = WriteHTML(WarnList, @"HTML\BlankPage.html", "Имеются сертификаты, у которых доступны не все точки распространения", "При недоступности точки распространения попробовать отключить антивирусы и заново провести проверку");
 				return CheckState.Warning;
 			}
-			else if (((ValidCertificates.Count - OKPartial - OK) > 0) && (OK == 0))
+			else if (((ValidCertificates.Count - NoneAvailable - OK) > 0) && (OK == 0))
 			{
 				link = WriteHTML(WarnList, @"HTML\BlankPage.html", "У всех сертификатов доступны не все точки распространения", "При недоступности точки распространения попробовать отключить антивирусы и заново провести проверку");
 				return CheckState.Warning;
 			}
-			else if (OKPartial == ValidCertificates.Count)
+			else if (NoneAvailable == ValidCertificates.Count)
 			{
 				return CheckState.Fail;
 			}
