@@ -24,11 +24,11 @@ namespace TExpress_Check
 
             try
             {
-                WebResponse resp = req.GetResponse();
+                HttpWebResponse resp = (HttpWebResponse)req.GetResponse();
 
-                if (((HttpWebResponse)resp).StatusCode != HttpStatusCode.OK)
+                if (resp.StatusCode != HttpStatusCode.OK)
                 {
-                    this.Log = ((HttpWebResponse)resp).StatusDescription;
+                    this.Log = resp.StatusDescription;
                     av = false;
                 }
                 else

@@ -688,10 +688,10 @@ namespace TExpress_Check
             {
                 //формируем запрос,ждем ответ
                 HttpWebRequest req = (HttpWebRequest)HttpWebRequest.Create("http://update.eltevo.example/TExpress/TExpress.application");
-                WebResponse dResp = req.GetResponse();
-                if (((HttpWebResponse)dResp).StatusCode != HttpStatusCode.OK)
+                HttpWebResponse dResp = (HttpWebResponse)req.GetResponse();
+                if (dResp.StatusCode != HttpStatusCode.OK)
                 {
-                    checkUpdateLog = "Сервер обновления недоступен.\r\n" + ((HttpWebResponse)dResp).StatusDescription + "\r\n";
+                    checkUpdateLog = "Сервер обновления недоступен.\r\n" + dResp.StatusDescription + "\r\n";
                     checkUpdateState = CheckState.Fail;
                 }
                 else
