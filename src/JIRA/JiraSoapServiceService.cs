@@ -30,8 +30,8 @@ namespace TExpress_Check.JIRA {
         
         private void OnloginOperationCompleted(object arg) {
             if ((this.loginCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs ex = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loginCompleted(this, new loginCompletedEventArgs(ex.Results, ex.Error, ex.Cancelled, ex.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.loginCompleted(this, new loginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -62,8 +62,8 @@ namespace TExpress_Check.JIRA {
         
         private void OngetUserOperationCompleted(object arg) {
             if ((this.getUserCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs ex = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getUserCompleted(this, new getUserCompletedEventArgs(ex.Results, ex.Error, ex.Cancelled, ex.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getUserCompleted(this, new getUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -94,8 +94,8 @@ namespace TExpress_Check.JIRA {
         
         private void OngetIssueOperationCompleted(object arg) {
             if ((this.getIssueCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs ex = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getIssueCompleted(this, new getIssueCompletedEventArgs(ex.Results, ex.Error, ex.Cancelled, ex.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getIssueCompleted(this, new getIssueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -126,8 +126,8 @@ namespace TExpress_Check.JIRA {
         
         private void OnaddCommentOperationCompleted(object arg) {
             if ((this.addCommentCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs ex = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addCommentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(ex.Error, ex.Cancelled, ex.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.addCommentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -164,8 +164,8 @@ namespace TExpress_Check.JIRA {
         
         private void OncreateUserOperationCompleted(object arg) {
             if ((this.createUserCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs ex = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.createUserCompleted(this, new createUserCompletedEventArgs(ex.Results, ex.Error, ex.Cancelled, ex.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.createUserCompleted(this, new createUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -196,8 +196,8 @@ namespace TExpress_Check.JIRA {
         
         private void OncreateIssueOperationCompleted(object arg) {
             if ((this.createIssueCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs ex = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.createIssueCompleted(this, new createIssueCompletedEventArgs(ex.Results, ex.Error, ex.Cancelled, ex.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.createIssueCompleted(this, new createIssueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -228,8 +228,8 @@ namespace TExpress_Check.JIRA {
         
         private void OngetComponentsOperationCompleted(object arg) {
             if ((this.getComponentsCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs ex = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getComponentsCompleted(this, new getComponentsCompletedEventArgs(ex.Results, ex.Error, ex.Cancelled, ex.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getComponentsCompleted(this, new getComponentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -258,8 +258,8 @@ namespace TExpress_Check.JIRA {
         
         private void OngetConfigurationOperationCompleted(object arg) {
             if ((this.getConfigurationCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs ex = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getConfigurationCompleted(this, new getConfigurationCompletedEventArgs(ex.Results, ex.Error, ex.Cancelled, ex.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getConfigurationCompleted(this, new getConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -290,8 +290,8 @@ namespace TExpress_Check.JIRA {
         
         private void OnupdateUserOperationCompleted(object arg) {
             if ((this.updateUserCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs ex = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateUserCompleted(this, new updateUserCompletedEventArgs(ex.Results, ex.Error, ex.Cancelled, ex.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.updateUserCompleted(this, new updateUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -322,8 +322,8 @@ namespace TExpress_Check.JIRA {
         
         private void OnupdateGroupOperationCompleted(object arg) {
             if ((this.updateGroupCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs ex = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateGroupCompleted(this, new updateGroupCompletedEventArgs(ex.Results, ex.Error, ex.Cancelled, ex.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.updateGroupCompleted(this, new updateGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -354,8 +354,8 @@ namespace TExpress_Check.JIRA {
         
         private void OnaddUserToGroupOperationCompleted(object arg) {
             if ((this.addUserToGroupCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs ex = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addUserToGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(ex.Error, ex.Cancelled, ex.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.addUserToGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -386,8 +386,8 @@ namespace TExpress_Check.JIRA {
         
         private void OnremoveUserFromGroupOperationCompleted(object arg) {
             if ((this.removeUserFromGroupCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs ex = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.removeUserFromGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(ex.Error, ex.Cancelled, ex.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.removeUserFromGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -420,8 +420,8 @@ namespace TExpress_Check.JIRA {
         
         private void OnupdateIssueOperationCompleted(object arg) {
             if ((this.updateIssueCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs ex = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateIssueCompleted(this, new updateIssueCompletedEventArgs(ex.Results, ex.Error, ex.Cancelled, ex.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.updateIssueCompleted(this, new updateIssueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -450,8 +450,8 @@ namespace TExpress_Check.JIRA {
         
         private void OndeleteIssueOperationCompleted(object arg) {
             if ((this.deleteIssueCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs ex = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteIssueCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(ex.Error, ex.Cancelled, ex.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.deleteIssueCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -482,8 +482,8 @@ namespace TExpress_Check.JIRA {
         
         private void OngetAvailableActionsOperationCompleted(object arg) {
             if ((this.getAvailableActionsCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs ex = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAvailableActionsCompleted(this, new getAvailableActionsCompletedEventArgs(ex.Results, ex.Error, ex.Cancelled, ex.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getAvailableActionsCompleted(this, new getAvailableActionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -514,8 +514,8 @@ namespace TExpress_Check.JIRA {
         
         private void OngetSecurityLevelOperationCompleted(object arg) {
             if ((this.getSecurityLevelCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs ex = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getSecurityLevelCompleted(this, new getSecurityLevelCompletedEventArgs(ex.Results, ex.Error, ex.Cancelled, ex.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getSecurityLevelCompleted(this, new getSecurityLevelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -560,8 +560,8 @@ namespace TExpress_Check.JIRA {
         
         private void OncreateProjectOperationCompleted(object arg) {
             if ((this.createProjectCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs ex = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.createProjectCompleted(this, new createProjectCompletedEventArgs(ex.Results, ex.Error, ex.Cancelled, ex.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.createProjectCompleted(this, new createProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -592,8 +592,8 @@ namespace TExpress_Check.JIRA {
         
         private void OnupdateProjectOperationCompleted(object arg) {
             if ((this.updateProjectCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs ex = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateProjectCompleted(this, new updateProjectCompletedEventArgs(ex.Results, ex.Error, ex.Cancelled, ex.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.updateProjectCompleted(this, new updateProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -624,8 +624,8 @@ namespace TExpress_Check.JIRA {
         
         private void OngetProjectByKeyOperationCompleted(object arg) {
             if ((this.getProjectByKeyCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs ex = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProjectByKeyCompleted(this, new getProjectByKeyCompletedEventArgs(ex.Results, ex.Error, ex.Cancelled, ex.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getProjectByKeyCompleted(this, new getProjectByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -654,8 +654,8 @@ namespace TExpress_Check.JIRA {
         
         private void OnremoveAllRoleActorsByProjectOperationCompleted(object arg) {
             if ((this.removeAllRoleActorsByProjectCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs ex = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.removeAllRoleActorsByProjectCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(ex.Error, ex.Cancelled, ex.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.removeAllRoleActorsByProjectCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
