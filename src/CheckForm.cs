@@ -404,19 +404,16 @@ namespace TExpress_Check
                     }
 
                     int j = 0;
-                    string ekus = "";
                     foreach (Oid usage in eku.EnhancedKeyUsages)
                     {
                         if (allowedEKUExpr.Match(usage.Value).Success)
                         {
                             if (doc.SelectSingleNode("EKU_OIDs/EKU[@OID='" + usage.Value + "']") != null)
                             {
-                                ekus = ekus + usage.Value + "|";
                                 j++;
                             }
                         }
                     }
-                    ekus.Trim('|');
                     if (j < 1)
                     {
                         Log = Log + String.Format(" В список выбора не включен сертификат #{0} ({1}) из-за отсутствия допустимого использования.\r\n", cert.SerialNumber, cert.Subject);
